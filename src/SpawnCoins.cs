@@ -27,10 +27,8 @@ public class SpawnCoins : MonoBehaviour
 		if( coin )
 		{
 			coin.SetActive( true );
-			// A reused coin takes the player's pose; the position and rotation arguments apply
-			// only to new coins.
-			coin.transform.position = player.transform.position;
-			coin.transform.rotation = player.transform.rotation;
+			coin.transform.position = position;
+			coin.transform.rotation = rotation;
 		}
 		else
 		{

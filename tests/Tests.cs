@@ -3,7 +3,7 @@ using Xunit;
 
 public class Tests
 {
-	SpawnCoins spawner = new SpawnCoins { coinPrefab = new GameObject(), player = new GameObject() };
+	SpawnCoins spawner = new SpawnCoins { coinPrefab = new GameObject() };
 	
 	[Fact]
 	public void SpawnMakesNewCoinsWhileNoneIsFree()
@@ -23,6 +23,7 @@ public class Tests
 		Assert.True( this.spawner.IsCoinFree( coin ) );
 		Assert.Same( coin, this.spawner.InstantiateCoin( new Vector3( 0, 0, 30 ), new Quaternion() ) );
 		Assert.True( coin.activeInHierarchy );
+		Assert.Equal( 30, coin.transform.position.z );
 		Assert.Single( this.spawner.coinPool );
 	}
 	
